@@ -1,0 +1,12 @@
+public class Define
+{
+    public class Animal
+    {
+        public enum PatrolPatternTypeEnum
+        {
+            Move,
+            Wait,
+            Wander,
+        }
+    }
+}
